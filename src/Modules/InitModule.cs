@@ -2,7 +2,7 @@ namespace Sequence.Data.Modules
 {
     using Contracts;
     using global::Microsoft.Practices.Prism.Modularity;
-    using global::Microsoft.Practices.Unity;
+    using global::Unity;
     using Services;
 
     public class InitModule : IModule
