@@ -22,6 +22,7 @@ namespace Sequence.Data.Services
                 var ext = System.IO.Path.GetExtension(filename);
                 if(!string.IsNullOrEmpty(ext))
                     sp = global::Bio.IO.SequenceParsers.All.FirstOrDefault(sp1 => sp1.SupportedFileTypes.Contains(ext));
+                sp?.Filename = filename;
             }
 
             // Returns null, not an empty sequence, when no parser is found.
