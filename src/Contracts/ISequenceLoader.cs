@@ -4,6 +4,6 @@ namespace Sequence.Data.Contracts
 
     public interface ISequenceLoader
     {
-        IEnumerable<global::Bio.ISequence> Load(string filename);
+        IEnumerable<Bio.ISequence> Load(string filename);
     }
 }

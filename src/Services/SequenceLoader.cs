@@ -11,17 +11,17 @@ namespace Sequence.Data.Services
     public class SequenceLoader : ISequenceLoader
     {
 
-        public IEnumerable<global::Bio.ISequence> Load(string filename)
+        public IEnumerable<Bio.ISequence> Load(string filename)
         {
-            var sp = global::Bio.IO.SequenceParsers.FindParserByFileName(filename);
+            var sp = Bio.IO.SequenceParsers.FindParserByFileName(filename);
 
             // When no parser matches the file name, fall back to any parser whose supported file
             // types include the extension; a missing extension yields no parser.
             if (sp == null)
             {
-                var ext = System.IO.Path.GetExtension(filename);
+                var ext = Path.GetExtension(filename);
                 if(!string.IsNullOrEmpty(ext))
-                    sp = global::Bio.IO.SequenceParsers.All.FirstOrDefault(sp1 => sp1.SupportedFileTypes.Contains(ext));
+                    sp = Bio.IO.SequenceParsers.All.FirstOrDefault(sp1 => sp1.SupportedFileTypes.Contains(ext));
                 sp?.Filename = filename;
             }
 
