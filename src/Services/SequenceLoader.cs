@@ -21,7 +21,7 @@ namespace Sequence.Data.Services
             {
                 var ext = Path.GetExtension(filename);
                 if(!string.IsNullOrEmpty(ext))
-                    sp = Bio.IO.SequenceParsers.All.FirstOrDefault(sp1 => sp1.SupportedFileTypes.Contains(ext));
+                    sp = Bio.IO.SequenceParsers.All.FirstOrDefault(parser => parser.SupportedFileTypes.Contains(ext));
                 sp?.Filename = filename;
             }
 
